@@ -1,0 +1,4 @@
+public class Statics_Trace1 {
+
+	public static int TraceNumber;
+}
